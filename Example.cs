@@ -1,4 +1,4 @@
-// Does Unity's part for the two scripts: dotnet run -- WIDTH BUTTON
+// Does Unity's part: dotnet run -- WIDTH BUTTON
 using UnityEngine;
 
 Screen.width = int.Parse(args[0]);
@@ -8,7 +8,7 @@ Debug.Log(fire.guiTexture.pixelInset);
 
 var player = new GameObject();
 var ui = new JSUseExample { gameObject = player };
-player.behaviours.Add(ui);
+player.behaviours = [ui, new PlayServicePlugin { gameObject = player }];
 GUI.clicked = args[1];
 ui.OnGUI();
 player.SendMessage("PlayerDisconected");

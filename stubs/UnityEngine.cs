@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: only the members that the scripts use.
+// Stands in for the Unity engine.
 namespace UnityEngine
 {
     public record struct Rect(float x, float y, float width, float height);
@@ -17,7 +17,7 @@ namespace UnityEngine
 
     public class GameObject
     {
-        public System.Collections.Generic.List<MonoBehaviour> behaviours = new();
+        public MonoBehaviour[] behaviours;
 
         public void SendMessage(string methodName)
         {
@@ -26,9 +26,5 @@ namespace UnityEngine
         }
     }
 
-    public class MonoBehaviour
-    {
-        public GameObject gameObject;
-        public GUITexture guiTexture;
-    }
+    public class MonoBehaviour { public GameObject gameObject; public GUITexture guiTexture; }
 }
