@@ -13,9 +13,9 @@ public class FirebuttonScale : MonoBehaviour
         pixelInset.x = buttonInset;
         guiTexture.pixelInset = pixelInset;
         
-        var aspectScale = buttonScale*2;
+        var widthScale = buttonScale*2;
         pixelInset = guiTexture.pixelInset;
-        pixelInset.width = aspectScale;
+        pixelInset.width = widthScale;
         guiTexture.pixelInset = pixelInset;
 
         var heightScale = buttonScale*0.9f;
